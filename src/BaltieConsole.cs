@@ -43,9 +43,7 @@ namespace BaltieProject
 			// Non-numeric or out-of-range text throws here and is printed by Main; end of input
 			// gives null, which converts to 0.
 			int cislo = Convert.ToInt32(Console.ReadLine());
-			// Unchecked int arithmetic, so any input above 46340 in magnitude wraps silently
-			// instead of throwing.
-			int odpoved = cislo * cislo;
+			long odpoved = (long)cislo * cislo;
 
 			Console.WriteLine("Mocnina je " + odpoved + ".");
 			XConsoleUtility.WaitForKey();
